@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using ActiveTool.Properties;
+using ActiveTool.Tool;
 
 namespace ActiveTool
 {

@@ -1,0 +1,157 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using ActiveTool;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class WindowTests : IDisposable
+{
+    readonly Thread ui;
+    readonly ActivityPhoneActive window;
+
+    // Starts the program as a user does: its entry point on a thread of its own, then the window it opens.
+    public WindowTests()
+    {
+        ui = new Thread(() => typeof(ActivityPhoneActive).Assembly.EntryPoint.Invoke(null, null));
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        for (int i = 0; i < 200 && (window == null || !window.IsHandleCreated); i++)
+        {
+            Thread.Sleep(50);
+            window = Application.OpenForms.Count > 0 ? (ActivityPhoneActive)Application.OpenForms[0] : null;
+        }
+        Assert.NotNull(window);
+    }
+
+    public void Dispose()
+    {
+        if (ui.IsAlive)
+        {
+            window.Invoke(new Action(window.Close));
+        }
+        Assert.True(ui.Join(10000));
+    }
+
+    Control Find(string name)
+    {
+        return window.Controls[name];
+    }
+
+    T OnUi<T>(Func<T> read)
+    {
+        return (T)window.Invoke(read);
+    }
+
+    // Raises a control's event the way a mouse does, through its protected On… method.
+    void Raise(string control, string method)
+    {
+        Control c = Find(control);
+        MethodInfo on = typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null);
+        window.Invoke(new Action(() => on.Invoke(c, new object[] { EventArgs.Empty })));
+    }
+
+    bool Visible(string name)
+    {
+        return OnUi(() => Find(name).Visible);
+    }
+
+    [Fact]
+    public void StartShowsStepOne()
+    {
+        Assert.True(OnUi(() => window.Visible));
+        Assert.NotNull(OnUi(() => ((PictureBox)Find("bg_image")).BackgroundImage));
+        Assert.Equal("开启映射", OnUi(() => Find("step1_btn_start").Text));
+        foreach (string name in new[] { "step1_btn_start", "step1_help_1", "step1_help_2", "step1_how_open_usb", "step1_no_popup_window", "buy_utool", "btn_min", "btn_close", "label2" })
+        {
+            Assert.True(Visible(name), name);
+        }
+        foreach (string name in new[] { "step2_notice", "step2_image_connecting", "step3_btn_retry", "step4_back" })
+        {
+            Assert.False(Visible(name), name);
+        }
+    }
+
+    [Fact]
+    public void CloseSwapsOnHoverAndEndsTheProgram()
+    {
+        AssertHoverSwaps("btn_close");
+        Raise("btn_close", "OnClick");
+        Assert.True(ui.Join(10000));
+        Assert.Empty(Application.OpenForms);
+    }
+
+    [Fact]
+    public void MinimizeSwapsOnHoverAndMinimizes()
+    {
+        AssertHoverSwaps("btn_min");
+        Raise("btn_min", "OnClick");
+        Assert.True(SpinWait.SpinUntil(() => OnUi(() => window.WindowState) == FormWindowState.Minimized, 5000));
+    }
+
+    void AssertHoverSwaps(string button)
+    {
+        Func<object> image = () => ((PictureBox)Find(button)).BackgroundImage;
+        object normal = OnUi(image);
+        Raise(button, "OnMouseEnter");
+        object pressed = OnUi(image);
+        Raise(button, "OnMouseLeave");
+        Assert.NotNull(pressed);
+        Assert.NotSame(normal, pressed);
+        Assert.NotSame(pressed, OnUi(image));
+    }
+
+    [Fact]
+    public void ButtonClickPostsItsUsageEvent()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        try
+        {
+            Raise("step1_btn_start", "OnClick");
+            Assert.Contains("\"Action\":\"按钮点击-连接设备-开启映射\"", ReceivePost(listener));
+        }
+        finally
+        {
+            listener.Stop();
+            WebRequest.DefaultWebProxy = null;
+        }
+    }
+
+    // Accepts one HTTP request on the listener, answers 200 and returns the request's body.
+    static string ReceivePost(TcpListener listener)
+    {
+        Assert.True(listener.Pending() || SpinWait.SpinUntil(listener.Pending, 10000));
+        using (TcpClient client = listener.AcceptTcpClient())
+        {
+            NetworkStream stream = client.GetStream();
+            MemoryStream request = new MemoryStream();
+            byte[] buffer = new byte[4096];
+            int bodyStart = -1, length = 0;
+            while (bodyStart < 0 || request.Length < bodyStart + length)
+            {
+                int n = stream.Read(buffer, 0, buffer.Length);
+                Assert.True(n > 0);
+                request.Write(buffer, 0, n);
+                string head = Encoding.ASCII.GetString(request.ToArray());
+                bodyStart = head.IndexOf("\r\n\r\n");
+                if (bodyStart >= 0)
+                {
+                    bodyStart += 4;
+                    int at = head.IndexOf("Content-Length:", StringComparison.OrdinalIgnoreCase) + 15;
+                    length = int.Parse(head.Substring(at, head.IndexOf('\r', at) - at).Trim());
+                }
+            }
+            byte[] ok = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 0\r\n\r\n");
+            stream.Write(ok, 0, ok.Length);
+            return Encoding.UTF8.GetString(request.ToArray(), bodyStart, length);
+        }
+    }
+}
