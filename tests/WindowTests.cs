@@ -115,7 +115,7 @@ public class WindowTests : IDisposable
         WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
         try
         {
-            Raise("step1_btn_start", "OnClick");
+            Activate(null);
             Assert.Contains("\"Action\":\"按钮点击-连接设备-开启映射\"", ReceivePost(listener));
         }
         finally
@@ -123,6 +123,73 @@ public class WindowTests : IDisposable
             listener.Stop();
             WebRequest.DefaultWebProxy = null;
         }
+    }
+
+    // Clicks 开启映射 with these phones attached (ADB_DEVICES, read by the adb stand-in) and a TEMP
+    // of its own, checks the connecting step, and waits until the activation has ended.
+    void Activate(string devices)
+    {
+        Environment.SetEnvironmentVariable("TEMP", Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        Environment.SetEnvironmentVariable("ADB_DEVICES", devices);
+        Raise("step1_btn_start", "OnClick");
+        Assert.True(Visible("step2_notice") && Visible("step2_image_connecting") && !Visible("step1_btn_start"));
+        Assert.True(SpinWait.SpinUntil(() => !Visible("step2_notice"), 30000));
+        Assert.False(Visible("step2_image_connecting"));
+    }
+
+    [Fact]
+    public void ActivationWithAPhoneEndsOnStepFour()
+    {
+        Activate("R58M123 emulator-5554");
+        Assert.True(Visible("step4_back"));
+        Assert.False(Visible("step3_btn_retry"));
+        Assert.Equal("返回首页", OnUi(() => Find("step4_back").Text));
+    }
+
+    [Fact]
+    public void ActivationWithNoPhoneEndsOnStepThree()
+    {
+        Activate(null);
+        foreach (string name in new[] { "step3_btn_retry", "step3_how_open_usb", "step3_driver_download" })
+        {
+            Assert.True(Visible(name), name);
+        }
+        Assert.False(Visible("step4_back"));
+    }
+
+    [Fact]
+    public void RetryGoesBackToStepOne()
+    {
+        Activate(null);
+        Raise("step3_btn_retry", "OnClick");
+        foreach (string name in new[] { "step1_btn_start", "step1_help_1", "step1_help_2", "step1_how_open_usb", "step1_no_popup_window" })
+        {
+            Assert.True(Visible(name), name);
+        }
+        Assert.False(Visible("step3_btn_retry") || Visible("step3_how_open_usb") || Visible("step3_driver_download"));
+    }
+
+    [Fact]
+    public void BackOnStepFourEndsTheProgram()
+    {
+        Activate("R58M123");
+        Raise("step4_back", "OnClick");
+        Assert.True(ui.Join(10000));
+    }
+
+    [Fact]
+    public void BackShowsTheOwnerWindow()
+    {
+        Form owner = OnUi(() =>
+        {
+            Form f = new Form();
+            window.Owner = f;
+            return f;
+        });
+        Raise("step4_back", "OnClick");
+        Assert.True(ui.Join(10000));
+        Assert.True(owner.Visible);
+        owner.Dispose();
     }
 
     // Accepts one HTTP request on the listener, answers 200 and returns the request's body.
