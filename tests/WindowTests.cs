@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -15,6 +16,9 @@ public class WindowTests : IDisposable
 {
     readonly Thread ui;
     readonly ActivityPhoneActive window;
+    string temp;
+
+    static readonly string[] StepOne = { "step1_btn_start", "step1_help_1", "step1_help_2", "step1_how_open_usb", "step1_no_popup_window" };
 
     // Starts the program as a user does: its entry point on a thread of its own, then the window it opens.
     public WindowTests()
@@ -37,6 +41,10 @@ public class WindowTests : IDisposable
             window.Invoke(new Action(window.Close));
         }
         Assert.True(ui.Join(10000));
+        if (temp != null)
+        {
+            Directory.Delete(temp, true);
+        }
     }
 
     Control Find(string name)
@@ -68,7 +76,7 @@ public class WindowTests : IDisposable
         Assert.True(OnUi(() => window.Visible));
         Assert.NotNull(OnUi(() => ((PictureBox)Find("bg_image")).BackgroundImage));
         Assert.Equal("开启映射", OnUi(() => Find("step1_btn_start").Text));
-        foreach (string name in new[] { "step1_btn_start", "step1_help_1", "step1_help_2", "step1_how_open_usb", "step1_no_popup_window", "buy_utool", "btn_min", "btn_close", "label2" })
+        foreach (string name in new[] { "buy_utool", "btn_min", "btn_close", "label2" }.Concat(StepOne))
         {
             Assert.True(Visible(name), name);
         }
@@ -129,7 +137,8 @@ public class WindowTests : IDisposable
     // of its own, checks the connecting step, and waits until the activation has ended.
     void Activate(string devices)
     {
-        Environment.SetEnvironmentVariable("TEMP", Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        temp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Environment.SetEnvironmentVariable("TEMP", temp);
         Environment.SetEnvironmentVariable("ADB_DEVICES", devices);
         Raise("step1_btn_start", "OnClick");
         Assert.True(Visible("step2_notice") && Visible("step2_image_connecting") && !Visible("step1_btn_start"));
@@ -162,7 +171,7 @@ public class WindowTests : IDisposable
     {
         Activate(null);
         Raise("step3_btn_retry", "OnClick");
-        foreach (string name in new[] { "step1_btn_start", "step1_help_1", "step1_help_2", "step1_how_open_usb", "step1_no_popup_window" })
+        foreach (string name in StepOne)
         {
             Assert.True(Visible(name), name);
         }
@@ -173,6 +182,7 @@ public class WindowTests : IDisposable
     public void BackOnStepFourEndsTheProgram()
     {
         Activate("R58M123");
+        Assert.True(Visible("step4_back"));
         Raise("step4_back", "OnClick");
         Assert.True(ui.Join(10000));
     }

@@ -16,7 +16,8 @@ namespace ActiveTool.Tool
         }
 
         /// <summary>
-        /// Posts one usage-event record to Constant.URL_POST_EVENT on a pool thread; a failed post is only logged.
+        /// Posts one usage-event record to Constant.URL_POST_EVENT off the UI thread; a failed post is only logged.
+        /// The thread is a foreground one, so an event posted just before the program ends still goes out.
         /// </summary>
         public static void LannomexPost(string action)
         {
@@ -28,7 +29,7 @@ namespace ActiveTool.Tool
             info.Action = action;
             string json = new JavaScriptSerializer().Serialize(info);
 
-            ThreadPool.QueueUserWorkItem(state =>
+            new Thread(() =>
             {
                 try
                 {
@@ -43,7 +44,7 @@ namespace ActiveTool.Tool
                 {
                     FLog.d("事件上报失败:" + e.Message);
                 }
-            });
+            }).Start();
         }
     }
 }
