@@ -124,7 +124,9 @@ public class WindowTests : IDisposable
         try
         {
             Activate(null);
-            Assert.Contains("\"Action\":\"按钮点击-连接设备-开启映射\"", ReceivePost(listener));
+            string record = ReceivePost(listener);
+            Assert.Contains("\"Action\":\"按钮点击-连接设备-开启映射\"", record);
+            Assert.DoesNotContain("null", record);
         }
         finally
         {
