@@ -207,7 +207,7 @@ public class WindowTests : IDisposable
     // Accepts one HTTP request on the listener, answers 200 and returns the request's body.
     static string ReceivePost(TcpListener listener)
     {
-        Assert.True(listener.Pending() || SpinWait.SpinUntil(listener.Pending, 10000));
+        Assert.True(SpinWait.SpinUntil(listener.Pending, 10000));
         using (TcpClient client = listener.AcceptTcpClient())
         {
             NetworkStream stream = client.GetStream();
