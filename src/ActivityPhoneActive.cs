@@ -188,7 +188,10 @@ namespace ActiveTool
 
                 FLog.d("准备执行拷贝驱动并授权激活指令");
                 p.StartInfo.RedirectStandardOutput = false;
+                string adbError = "";
+                p.ErrorDataReceived += (sender, args) => adbError += args.Data + System.Environment.NewLine;
                 p.Start();
+                p.BeginErrorReadLine();
                 p.StandardInput.WriteLine("cd /d " + targetDir);
                 p.StandardInput.WriteLine("adb " + adbQuery + "tcpip 5555");
                
@@ -203,6 +206,11 @@ namespace ActiveTool
                 p.StandardInput.WriteLine("./motionelf_server&");
                 FLog.d("./motionelf_server&");
                 p.StandardInput.WriteLine("exit");
+                //adb指令报错（如设备已断开）时激活失败
+                if (Regex.IsMatch(adbError, "error:", RegexOptions.IgnoreCase))
+                {
+                    throw new Exception(adbError);
+                }
                 FLog.d("激活完成");
                 if (p != null)
                 {

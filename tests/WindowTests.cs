@@ -137,11 +137,12 @@ public class WindowTests : IDisposable
 
     // Clicks 开启映射 with these phones attached (ADB_DEVICES, read by the adb stand-in) and a TEMP
     // of its own, checks the connecting step, and waits until the activation has ended.
-    void Activate(string devices)
+    void Activate(string devices, string lost = null)
     {
         temp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Environment.SetEnvironmentVariable("TEMP", temp);
         Environment.SetEnvironmentVariable("ADB_DEVICES", devices);
+        Environment.SetEnvironmentVariable("ADB_LOST", lost);
         Raise("step1_btn_start", "OnClick");
         Assert.True(Visible("step2_notice") && Visible("step2_image_connecting") && !Visible("step1_btn_start"));
         Assert.True(SpinWait.SpinUntil(() => !Visible("step2_notice"), 30000));
@@ -157,10 +158,12 @@ public class WindowTests : IDisposable
         Assert.Equal("返回首页", OnUi(() => Find("step4_back").Text));
     }
 
-    [Fact]
-    public void ActivationWithNoPhoneEndsOnStepThree()
+    [Theory]
+    [InlineData(null, null)]
+    [InlineData("R58M123", "R58M123")] // listed, then gone before tcpip and shell
+    public void ActivationThatFailsEndsOnStepThree(string devices, string lost)
     {
-        Activate(null);
+        Activate(devices, lost);
         foreach (string name in new[] { "step3_btn_retry", "step3_how_open_usb", "step3_driver_download" })
         {
             Assert.True(Visible(name), name);

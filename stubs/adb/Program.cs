@@ -1,5 +1,6 @@
 // Stand-in for adb and the phones on USB. The attached phones are the serials in the
-// environment variable ADB_DEVICES, separated by spaces (none when it is unset).
+// environment variable ADB_DEVICES, separated by spaces (none when it is unset). Those also in
+// ADB_LOST are listed but not found by any later command, as when the cable comes out.
 using System;
 
 class Program
@@ -23,7 +24,8 @@ class Program
             return 1;
         }
         string device = args[1];
-        if (Array.IndexOf(devices, device) < 0)
+        string lost = " " + Environment.GetEnvironmentVariable("ADB_LOST") + " ";
+        if (Array.IndexOf(devices, device) < 0 || lost.Contains(" " + device + " "))
         {
             Console.Error.WriteLine("error: device '" + device + "' not found");
             return 1;
