@@ -47,6 +47,10 @@ namespace ActiveTool
                 Console.WriteLine("最终激活结果:" + activeResult);
                 //刷新UI
                 Console.WriteLine("根据激活结果刷新UI");
+                if (!this.IsHandleCreated) //窗口已关闭，不再刷新UI
+                {
+                    return;
+                }
                 this.BeginInvoke(new Action(() =>
                 {
                     //根据激活结果刷新UI
