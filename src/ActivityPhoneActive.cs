@@ -92,9 +92,11 @@ namespace ActiveTool
             step1_btn_start.Visible = true;
         }
 
+        private TextWriterTraceListener myListener;
+
         private void ActivePhone_Load(object sender, EventArgs e)
         {
-            TextWriterTraceListener myListener = new TextWriterTraceListener(@"C:\Users\devuser\Desktop\a.txt");
+            myListener = new TextWriterTraceListener(@"C:\Users\devuser\Desktop\a.txt");
             Debug.Listeners.Add(myListener);
             myListener.Flush();
         }
@@ -311,6 +313,8 @@ namespace ActiveTool
         private void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
             Console.WriteLine("Form_FormClosing");
+            Debug.Listeners.Remove(myListener);
+            myListener.Dispose();
 
             //主窗口关闭时，显示主窗口.
             if (this.Owner != null)
