@@ -74,7 +74,7 @@ namespace ActiveTool
             this.step1_btn_start.TabStop = false;
             this.step1_btn_start.Text = "开启映射";
             this.step1_btn_start.UseVisualStyleBackColor = false;
-            this.step1_btn_start.Click += new System.EventHandler(this.Button1_Click);
+            this.step1_btn_start.Click += new System.EventHandler(this.Step1_btn_start_Click);
             // 
             // step2_notice
             // 

@@ -29,7 +29,7 @@ namespace ActiveTool
             InitializeComponent();
         }
 
-        void Button1_Click(object sender, EventArgs e)
+        void Step1_btn_start_Click(object sender, EventArgs e)
         {
             CommonUtils.LannomexPost("按钮点击-连接设备-开启映射");
             bg_image.BackgroundImage = Resources.HighVersion_2;
