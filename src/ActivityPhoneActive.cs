@@ -307,7 +307,7 @@ namespace ActiveTool
         private void ActivePhone_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
-            SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
 
         private void Form_FormClosing(object sender, FormClosingEventArgs e)
