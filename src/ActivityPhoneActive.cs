@@ -268,16 +268,16 @@ namespace ActiveTool
         /// <summary>
         /// 释放资源文件
         /// </summary>
-        /// <param name="Save">资源</param>
+        /// <param name="resource">资源</param>
         /// <param name="targetPath">释放目录</param>
-        private void ReleaseResFile(Byte[] Save, string targetPath)
+        private void ReleaseResFile(Byte[] resource, string targetPath)
         {
-            if (File.Exists(@targetPath))
+            if (File.Exists(targetPath))
             {
                 try
                 {
-                    System.IO.File.Delete(@targetPath);
-                    FLog.d("删除已有文件:" + @targetPath);
+                    System.IO.File.Delete(targetPath);
+                    FLog.d("删除已有文件:" + targetPath);
                 }
                 catch (Exception e)
                 {
@@ -287,10 +287,10 @@ namespace ActiveTool
 
             try
             {
-                FileStream fs = new FileStream(@targetPath, FileMode.CreateNew);
-                fs.Write(Save, 0, Save.Length);
+                FileStream fs = new FileStream(targetPath, FileMode.CreateNew);
+                fs.Write(resource, 0, resource.Length);
                 fs.Close();
-                FLog.d("重新释放文件完成" + @targetPath);
+                FLog.d("重新释放文件完成" + targetPath);
             }
             catch (Exception e)
             {
